@@ -1,0 +1,7 @@
+namespace Garretor.Internationalization
+{
+    public static class GlobalInternationalizationManager
+    {
+        public static Languages.LanguageManager Language { get; } = new();
+    }
+}

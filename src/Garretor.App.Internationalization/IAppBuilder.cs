@@ -1,0 +1,13 @@
+namespace Garretor.App
+{
+    public interface IAppBuilder
+    {
+    }
+
+    public interface INoticeStepMessage
+    {
+        void BeginStep(string taskId);
+
+        void EndStep(string taskId);
+    }
+}
