@@ -16,7 +16,7 @@ namespace Garretor.Internationalization.Languages
 
         public Dictionary<string, string> Texts { get; private set; }
 
-        public void SetLanguageDirectory(DirectoryInfo directory) => _directory = directory;
+        void ILanguageInternalManager.SetLanguageDirectory(DirectoryInfo directory) => _directory = directory;
 
         public async Task SetCurrentLanguage(string lang) => Texts = JsonSerializer.Deserialize<Dictionary<string, string>>(await File.ReadAllTextAsync($"{_directory.FullName}/{lang}.json"));
     }
